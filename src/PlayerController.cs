@@ -1,0 +1,29 @@
+using UnityEngine;
+
+public partial class PlayerController : MonoBehaviour
+{
+    #region Start
+    void Start()
+    {
+        prBody = GetComponent<Rigidbody>();
+        focalPoint = GameObject.Find("CameraFocus");
+    }
+    #endregion
+
+    #region Update
+    void Update()
+    {
+        float mForward = Input.GetAxis("Vertical");
+        // Force follows the camera pivot's facing, not the ball's, because the rolling ball's own
+        // axes spin constantly.
+        prBody.AddForce(focalPoint.transform.forward * mForward * mSpeed);
+
+        // Falling below -40 reloads the current level.
+        if (transform.position.y < -40)
+        {
+            Application.LoadLevel(Application.loadedLevel);
+        }
+
+    }
+    #endregion
+}
