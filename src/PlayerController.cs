@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class PlayerController : MonoBehaviour
 {
+    public float mSpeed = 5;
+    Rigidbody prBody;
+    GameObject focalPoint;
+
     #region Start
     void Start()
     {

@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class RotateCamera : MonoBehaviour
 {
+    public float rotationSpeed = 90;
+
     #region Start
     void Start()
     {
