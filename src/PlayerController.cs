@@ -20,7 +20,7 @@ public partial class PlayerController : MonoBehaviour
         float mForward = Input.GetAxis("Vertical");
         // Force follows the camera pivot's facing, not the ball's, because the rolling ball's own
         // axes spin constantly.
-        prBody.AddForce(focalPoint.transform.forward * mForward * mSpeed);
+        prBody.AddForce(focalPoint.transform.forward * mForward * mSpeed * Time.deltaTime);
 
         // Falling below -40 reloads the current level.
         if (transform.position.y < -40)
