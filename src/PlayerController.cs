@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class PlayerController : MonoBehaviour
+public class PlayerController : MonoBehaviour
 {
     public float mSpeed = 5;
     Rigidbody prBody;

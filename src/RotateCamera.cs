@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class RotateCamera : MonoBehaviour
+public class RotateCamera : MonoBehaviour
 {
     public float rotationSpeed = 90;
 
